@@ -24,7 +24,7 @@ public class CallAd : MonoBehaviour
     {
 	    // timerCounter counts seconds, so calls within 150 seconds of start or the last ad do
 	    // nothing.
-	    if ( (timerCounter >= 150) )
+	    if (timerCounter >= 150)
 	    {
             // An unset key counts as a first run; PlayerPrefs keeps the alternation across
             // sessions.
